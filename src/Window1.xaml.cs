@@ -12,6 +12,16 @@ namespace WpfApplication28
         public string Details { get; set; }
 
     }
+    public class Customer
+    {
+        public int Number { get; set; }
+
+        public string Name { get; set; }
+
+        public string Email { get; set; }
+
+        public ObservableCollection<Order> Orders { get; set; }
+    }
     public partial class Window1 : Window
     {
         public Window1()
